@@ -1,5 +1,4 @@
 using ArtX.Model;
-using ArtX.Resources.Theme.Colors;
 using System;
 using System.Collections.Generic;
 using System.Linq;

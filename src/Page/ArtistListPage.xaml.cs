@@ -1,6 +1,7 @@
 using System;
 using ArtX.Common;
 using ArtX.Data;
+using ArtX.Model;
 using ArtX.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,3 @@
-using ArtX.Entity;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -55,7 +54,7 @@ namespace ArtX.Page
 				case Device.Android:
 					ImageSource.FromFile("sponsor1.png");
 					break;
-				case Device.WinPhone:
+				case Device.UWP:
 					ImageSource.FromFile("Images/sponsor1.png");
 					break;
 			}
