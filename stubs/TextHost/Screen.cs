@@ -18,24 +18,26 @@ namespace TextHost
         public Screen(Application app)
         {
             navigation = (NavigationPage)app.MainPage;
-            navigation.Pushed += (sender, e) => Shown(Below(e.Page), e.Page);
+            navigation.Pushed += (sender, e) => Shown(Below(), e.Page);
             navigation.Popped += (sender, e) => Shown(e.Page, navigation.CurrentPage);
             navigation.SendAppearing();
         }
 
         public Page Current => navigation.CurrentPage;
 
-        private Page Below(Page page)
+        /// <summary>
+        /// The page under the one just pushed.
+        /// </summary>
+        private Page Below()
         {
             var stack = navigation.Navigation.NavigationStack;
-            var index = stack.ToList().IndexOf(page);
-            return index > 0 ? stack[index - 1] : null;
+            return stack[stack.Count - 2];
         }
 
         private static void Shown(Page hidden, Page shown)
         {
-            hidden?.SendDisappearing();
-            shown?.SendAppearing();
+            hidden.SendDisappearing();
+            shown.SendAppearing();
         }
 
         /// <summary>
