@@ -45,9 +45,11 @@ namespace ArtX.Page {
             /* Trick to get rid of weird, insufficient group header on iOS. */
             listViewWithGroups.HeightRequest = 44;
 
-            // Selecting an index raises SelectedIndexChanged, which loads the list and sets which
-            // ListView is visible. This assumes Filter holds at least ten entries.
-            FacultyPicker.SelectedIndex = 9;
+            // On the first appearing, selecting an index raises SelectedIndexChanged, which loads the
+            // list and sets which ListView is visible; coming back keeps the user's choice. This
+            // assumes Filter holds at least ten entries.
+            if (FacultyPicker.SelectedIndex < 0)
+                FacultyPicker.SelectedIndex = 9;
         }
 
         private void listView_ItemSelected(object sender, SelectedItemChangedEventArgs e) {

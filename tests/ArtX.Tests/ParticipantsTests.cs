@@ -47,6 +47,11 @@ namespace ArtX.Tests
             screen.Do("Pokaż na planie");
             Assert.IsType<FloorPlanPage>(screen.Current);
             Assert.Equal("Piętro 3", screen.Current.Title);
+
+            // Back on the list, the picked faculty is kept.
+            Assert.Null(screen.Execute("back"));
+            Assert.Null(screen.Execute("back"));
+            Assert.Contains("[1] picker: Wydział = Wydział Grafiki", screen.Render());
         }
 
         [Fact]
