@@ -12,7 +12,7 @@ namespace ArtX.Data
     public class MockDataBuilder
     {
         /// <summary>
-        /// The order of the steps matters. AddArtists looks faculties up by name, so AddCourses
+        /// The order of the steps matters. AddArtists looks faculties up by name, so AddFaculties
         /// must run first. AggregateArtists reads each artist's Faculty, so it must run after
         /// AddArtists.
         /// </summary>
@@ -20,7 +20,7 @@ namespace ArtX.Data
         {
             // Faculties are only appended here, never cleared, so calling Build a second time on
             // the same data adds a second set of nine.
-            AddCourses(data);
+            AddFaculties(data);
             AddArtists(data);
             AddFloorPlans(data);
             // This runs after AddArtists has sorted AllArtist by surname, so each faculty receives
@@ -430,7 +430,7 @@ namespace ArtX.Data
         /// Creates the nine faculties. Each Id is the faculty's position in this array, so
         /// reordering the names changes every Id.
         /// </summary>
-        private void AddCourses(ArtData data)
+        private void AddFaculties(ArtData data)
         {
             // FindFaculty matches artists to these entries by name prefix. Each prefix used in
             // AddArtists must still match the intended name after any edit here.
@@ -452,16 +452,16 @@ namespace ArtX.Data
         }
 
         /// <summary>
-        /// Returns the first faculty, in list order, whose name starts with str, ignoring case. If
+        /// Returns the first faculty, in list order, whose name starts with prefix, ignoring case. If
         /// no name matches, it returns null. If two names share the prefix, the earlier one wins.
         /// For example, "Wydział Szt" matches only "Wydział Sztuki Mediów" because no other name
         /// starts that way.
         /// </summary>
-        private Faculty FindFaculty(string str, ArtData data)
+        private Faculty FindFaculty(string prefix, ArtData data)
         {
             // OrdinalIgnoreCase compares characters without culture rules. Only case is folded, so
             // a prefix written without Polish diacritics will not match a name that has them.
-            return data.AllFaculties.FirstOrDefault(x => x.Name.StartsWith(str, StringComparison.OrdinalIgnoreCase));
+            return data.AllFaculties.FirstOrDefault(x => x.Name.StartsWith(prefix, StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>
@@ -488,7 +488,7 @@ namespace ArtX.Data
 
         /// <summary>
         /// Adds the 37 graduates, grouped by faculty in the source. The list is then sorted by
-        /// surname and replaced. Faculty must be assigned through FindFaculty, after AddCourses, so
+        /// surname and replaced. Faculty must be assigned through FindFaculty, after AddFaculties, so
         /// that AggregateArtists can read Faculty.Id.
         /// </summary>
         private void AddArtists(ArtData data)
