@@ -20,8 +20,7 @@ namespace ArtX.Data
         /// </summary>
         private ArtData()
         {
-            var _db = new MockDataBuilder();
-            _db.Build(this);
+            new MockDataBuilder().Build(this);
         }
 
         public static ArtData Instance
